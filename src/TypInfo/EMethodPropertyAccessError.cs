@@ -7,7 +7,6 @@
 using System;
 namespace Borland.Vcl.TypInfo
 {
-    using EMethodPropertyError = global::Borland.Vcl.TypInfo.EMethodPropertyError;
     public class EMethodPropertyAccessError : EMethodPropertyError
     {
         /// <summary>
