@@ -48,15 +48,15 @@ namespace Borland.Vcl.TypInfo
             /// </summary>
             public override object __n44d8890f883820620ec58307()
             {
-                return (object)new EMethodPropertyAccessError();
+                return new EMethodPropertyAccessError();
             }
             public override object __n44d8890f883820620ec58307(string message)
             {
-                return (object)new EMethodPropertyAccessError(message);
+                return new EMethodPropertyAccessError(message);
             }
             public override object __n44d8890f883820620ec58307(string message, Exception innerException)
             {
-                return (object)new EMethodPropertyAccessError(message, innerException);
+                return new EMethodPropertyAccessError(message, innerException);
             }
         }
     }

@@ -36,15 +36,15 @@ namespace Borland.Vcl.TypInfo
             }
             public override object __n44d8890f883820620ec58307()
             {
-                return (object)new EMethodPropertyError();
+                return new EMethodPropertyError();
             }
             public override object __n44d8890f883820620ec58307(string message)
             {
-                return (object)new EMethodPropertyError(message);
+                return new EMethodPropertyError(message);
             }
             public override object __n44d8890f883820620ec58307(string message, Exception innerException)
             {
-                return (object)new EMethodPropertyError(message, innerException);
+                return new EMethodPropertyError(message, innerException);
             }
         }
     }
